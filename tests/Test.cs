@@ -1,0 +1,3 @@
+#:project ../Program.csproj
+UnityEngine.Purchasing.Store.paid = true;
+UnityEngine.Purchasing.Store.Main(new[] { "x", "com.melnovia.removeads" });
